@@ -144,6 +144,88 @@ namespace ORiN_TC3_Demo1
         #region イベントCanon_IPCam
 
         /// <summary>
+        /// 接続ボタン：IPカメラ
+        /// </summary>
+        private void btnIPCamConn_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (caoCanon != null)
+                    throw new Exception("");
+
+                //ロードして、IPカメラ2台に接続
+                string[] strServer = { IPADDR_CANON1, IPADDR_CANON2 };
+                string[] strAxis = { "Pan", "Tilt", "Zoom" };
+                caoCanon = new CaoController[2];
+                caovView = new CaoVariable[2];
+                caovPTZ = new CaoVariable[2, 3];
+                ptzMinMax = new int[2, 3, 2];
+                for (int c = 0; c < 2; c++)
+                {
+                    caoCanon[c] = caoWs.AddController("IPCam" + (c + 1), "CaoProv.Canon.VB", "", "Server=" + strServer[c]);
+
+                    //View変数を開く
+                    caovView[c] = caoCanon[c].AddVariable("View");
+
+                    //Pan/Tilt/Zoom変数を開き、範囲は一度だけ読む
+                    for (int a = 0; a < 3; a++)
+                    {
+                        caovPTZ[c, a] = caoCanon[c].AddVariable(strAxis[a]);
+                        CaoVariable caovRange = caoCanon[c].AddVariable(strAxis[a] + "Range");
+                        int[] iRange = caovRange.Value;
+                        ptzMinMax[c, a, 0] = iRange[0];
+                        ptzMinMax[c, a, 1] = iRange[1];
+                        CaoVariables cvs = caoCanon[c].Variables;
+                        SafeCaoVariableRelease(cvs, ref caovRange);
+                        SafeCaoVariablesRelease(ref cvs);
+                    }
+                }
+
+                //カメラ切替ボタン
+                rdoIPCam1.Enabled = true;
+                rdoIPCam2.Enabled = true;
+
+                //コントローラーのボタンの状態管理
+                SwitchConnectButton(true, btnIPCamConn, lblIPCam, timIPCam);
+
+                //コントローラーの操作ボタン
+                SwitchControlButton(true, btnIPCamConn);
+
+                //トラックバーに現在値を表示
+                rdoIPCam1_CheckedChanged(sender, e);
+            }
+            catch (Exception ex)
+            {
+                rdoIPCam1.Enabled = false;
+                rdoIPCam2.Enabled = false;
+                SwitchControlButton(false, btnIPCamConn);
+                SwitchConnectButton(false, btnIPCamConn, lblIPCam, timIPCam);
+
+                if (caoCanon != null)
+                {
+                    for (int c = 0; c < caoCanon.Length; c++)
+                    {
+                        if (caoCanon[c] == null)
+                            continue;
+
+                        //変数の削除
+                        CaoVariables cvs = caoCanon[c].Variables;
+                        SafeCaoVariableRelease(cvs, ref caovView[c]);
+                        for (int a = 0; a < 3; a++)
+                            SafeCaoVariableRelease(cvs, ref caovPTZ[c, a]);
+                        SafeCaoVariablesRelease(ref cvs);
+
+                        //コントローラの削除
+                        SafeCaoControllerRelease(caoCtrls, ref caoCanon[c]);
+                    }
+                    caoCanon = null;
+                }
+
+                AddToMessagePane("IPCam", ex.Message);
+            }
+        }//btnIPCamConn_Click()
+
+        /// <summary>
         /// 周期タイマ
         /// </summary>
         private void timIPCam_Tick(object sender, EventArgs e)
@@ -230,6 +312,42 @@ namespace ORiN_TC3_Demo1
                 AddToMessagePane("IPCam", ex.Message);
             }
         }//trkPTZ_Changed
+
+        /// <summary>
+        /// 接続ボタン：QRリーダ
+        /// </summary>
+        private void btnQR_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (caoQR != null)
+                    throw new Exception("");
+
+                //ロードして、QRリーダに接続
+                caoQR = caoWs.AddController("QR", "CaoProv.DENSO.QRCode", "", "Conn=com:" + COM_QRREADER);
+
+                //メッセージ受信イベントの登録
+                caoQR.OnMessage += new _ICaoControllerEvents_OnMessageEventHandler(OnMessageQR);
+
+                //コントローラーのボタンの状態管理
+                SwitchConnectButton(true, btnQR, lblQR);
+            }
+            catch (Exception ex)
+            {
+                SwitchConnectButton(false, btnQR, lblQR);
+
+                if (caoQR != null)
+                {
+                    //メッセージ受信イベントの解除
+                    caoQR.OnMessage -= new _ICaoControllerEvents_OnMessageEventHandler(OnMessageQR);
+
+                    //コントローラの削除
+                    SafeCaoControllerRelease(caoCtrls, ref caoQR);
+                }
+
+                AddToMessagePane("QR", ex.Message);
+            }
+        }//btnQR_Click()
 
         //文字列を別スレッドから更新するためのデリゲード
         private delegate void SetTextCallback(string msg);
@@ -588,6 +706,18 @@ namespace ORiN_TC3_Demo1
             txtPCSValue.Lines = new string[] { };
         }
 
+        /// <summary>
+        /// ロボットコントローラのPCSファイルをリストに表示する
+        /// </summary>
+        private void ShowPCSList()
+        {
+            foreach (string strName in caoRC8[""])
+            {
+                if (strName.EndsWith(".pcs"))
+                    cmbProgList.Items.Add(strName);
+            }
+        }
+
         #endregion
 
         #region イベントTC3_Beckhoff
@@ -855,7 +985,8 @@ namespace ORiN_TC3_Demo1
         {
             if (eng != null)
             {
-                Marshal.ReleaseComObject(eng);
+                if (Marshal.IsComObject(eng))
+                    Marshal.ReleaseComObject(eng);
                 eng = null;
             }
         }
@@ -863,7 +994,8 @@ namespace ORiN_TC3_Demo1
         {
             if (wss != null)
             {
-                Marshal.ReleaseComObject(wss);
+                if (Marshal.IsComObject(wss))
+                    Marshal.ReleaseComObject(wss);
                 wss = null;
             }
         }
@@ -874,7 +1006,8 @@ namespace ORiN_TC3_Demo1
                 // Each object is removed from its collection first and then its COM reference is
                 // released. The ref parameter is set to null so that a repeated call does nothing.
                 wss.Remove(ws.Index);
-                Marshal.ReleaseComObject(ws);
+                if (Marshal.IsComObject(ws))
+                    Marshal.ReleaseComObject(ws);
                 ws = null;
             }
         }
@@ -882,7 +1015,8 @@ namespace ORiN_TC3_Demo1
         {
             if (ctrls != null)
             {
-                Marshal.ReleaseComObject(ctrls);
+                if (Marshal.IsComObject(ctrls))
+                    Marshal.ReleaseComObject(ctrls);
                 ctrls = null;
             }
         }
@@ -892,7 +1026,8 @@ namespace ORiN_TC3_Demo1
             if (ctrls != null && ctrl != null)
             {
                 ctrls.Remove(ctrl.Index);
-                Marshal.ReleaseComObject(ctrl);
+                if (Marshal.IsComObject(ctrl))
+                    Marshal.ReleaseComObject(ctrl);
                 ctrl = null;
             }
         }
@@ -901,7 +1036,8 @@ namespace ORiN_TC3_Demo1
         {
             if (files != null)
             {
-                Marshal.ReleaseComObject(files);
+                if (Marshal.IsComObject(files))
+                    Marshal.ReleaseComObject(files);
                 files = null;
             }
         }
@@ -911,7 +1047,8 @@ namespace ORiN_TC3_Demo1
             if (files != null && file != null)
             {
                 files.Remove(file.Index);
-                Marshal.ReleaseComObject(file);
+                if (Marshal.IsComObject(file))
+                    Marshal.ReleaseComObject(file);
                 file = null;
             }
         }
@@ -920,7 +1057,8 @@ namespace ORiN_TC3_Demo1
         {
             if (tasks != null)
             {
-                Marshal.ReleaseComObject(tasks);
+                if (Marshal.IsComObject(tasks))
+                    Marshal.ReleaseComObject(tasks);
                 tasks = null;
             }
         }
@@ -930,7 +1068,8 @@ namespace ORiN_TC3_Demo1
             if (tasks != null && task != null)
             {
                 tasks.Remove(task.Index);
-                Marshal.ReleaseComObject(task);
+                if (Marshal.IsComObject(task))
+                    Marshal.ReleaseComObject(task);
                 task = null;
             }
         }
@@ -939,7 +1078,8 @@ namespace ORiN_TC3_Demo1
         {
             if (vars != null)
             {
-                Marshal.ReleaseComObject(vars);
+                if (Marshal.IsComObject(vars))
+                    Marshal.ReleaseComObject(vars);
                 vars = null;
             }
         }
@@ -948,7 +1088,8 @@ namespace ORiN_TC3_Demo1
             if (vars != null && var != null)
             {
                 vars.Remove(var.Index);
-                Marshal.ReleaseComObject(var);
+                if (Marshal.IsComObject(var))
+                    Marshal.ReleaseComObject(var);
                 var = null;
             }
         }
