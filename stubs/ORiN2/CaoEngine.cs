@@ -58,8 +58,11 @@ namespace ORiN2.interop.CAO
     public class CaoWorkspace : CaoObject, ICaoWorkspace
     {
         /// <summary>The providers installed in this engine, by name.</summary>
-        private static readonly Dictionary<string, Func<CaoWorkspace, string, CaoController>> Providers =
-            new Dictionary<string, Func<CaoWorkspace, string, CaoController>>();
+        private static readonly Dictionary<string, Func<CaoWorkspace, CaoController>> Providers =
+            new Dictionary<string, Func<CaoWorkspace, CaoController>>
+            {
+                { "CaoProv.OpenCV", ws => new OpenCvController() },
+            };
 
         public CaoControllers Controllers { get; } = new CaoControllers();
 
@@ -67,7 +70,7 @@ namespace ORiN2.interop.CAO
         {
             if (!Providers.TryGetValue(bstrProvider, out var create))
                 throw new Exception("Provider not found: " + bstrProvider);
-            return Controllers.Add(create(this, bstrOption));
+            return Controllers.Add(create(this));
         }
     }
 
