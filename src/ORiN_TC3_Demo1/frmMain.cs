@@ -686,8 +686,8 @@ namespace ORiN_TC3_Demo1
                     //ロボットコントローラに登録済みの、「実行中の行番号」を格納する変数にアクセス
                     caovLine = caotTsk.AddVariable("@LINE_NO");
 
-                    //現在登録されている値を、TextBoxに表示する
-                    txtPCSValue.Lines = new string[] { caofPcs.Value };
+                    //現在登録されている値を、TextBoxに表示する（行ごとに渡し、改行コードを1文字にする）
+                    txtPCSValue.Lines = caofPcs.Value.Split(new string[] { "\r\n" }, StringSplitOptions.None);
                 }
             }
             catch (Exception ex)

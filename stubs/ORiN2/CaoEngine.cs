@@ -62,6 +62,7 @@ namespace ORiN2.interop.CAO
             new Dictionary<string, Func<CaoWorkspace, CaoController>>
             {
                 { "CaoProv.OpenCV", ws => new OpenCvController() },
+                { "CaoProv.DENSO.RC8", ws => new Rc8Controller() },
             };
 
         public CaoControllers Controllers { get; } = new CaoControllers();
