@@ -63,6 +63,7 @@ namespace ORiN2.interop.CAO
             {
                 { "CaoProv.OpenCV", ws => new OpenCvController() },
                 { "CaoProv.DENSO.RC8", ws => new Rc8Controller() },
+                { "CaoProv.Beckhoff.ADS", ws => new AdsController() },
             };
 
         public CaoControllers Controllers { get; } = new CaoControllers();

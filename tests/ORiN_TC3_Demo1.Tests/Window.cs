@@ -24,6 +24,9 @@ namespace ORiN_TC3_Demo1.Tests
         internal T Get<T>(string name) =>
             (T)typeof(frmMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
 
+        internal object Call(string method, params object[] args) =>
+            typeof(frmMain).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, args);
+
         internal void Click(string button)
         {
             Get<Button>(button).PerformClick();
