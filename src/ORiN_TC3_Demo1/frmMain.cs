@@ -292,20 +292,18 @@ namespace ORiN_TC3_Demo1
             {
                 int c = rdoIPCam1.Checked ? 0 : 1;
 
+                //動かしたトラックバーの値だけを、選択中のカメラへ送る
                 //Pan値の更新
-                trkPan.Minimum = ptzMinMax[c, 0, 0];
-                trkPan.Maximum = ptzMinMax[c, 0, 1];
-                trkPan.Value = caovPTZ[c, 0].Value;
+                if (sender == trkPan)
+                    caovPTZ[c, 0].Value = trkPan.Value;
 
                 //Tilt値の更新
-                trkTilt.Minimum = ptzMinMax[c, 1, 0];
-                trkTilt.Maximum = ptzMinMax[c, 1, 1];
-                trkTilt.Value = caovPTZ[c, 1].Value;
+                if (sender == trkTilt)
+                    caovPTZ[c, 1].Value = trkTilt.Value;
 
                 //Zoom値の更新
-                trkZoom.Minimum = ptzMinMax[c, 2, 0];
-                trkZoom.Maximum = ptzMinMax[c, 2, 1];
-                trkZoom.Value = caovPTZ[c, 2].Value;
+                if (sender == trkZoom)
+                    caovPTZ[c, 2].Value = trkZoom.Value;
             }
             catch (Exception ex)
             {

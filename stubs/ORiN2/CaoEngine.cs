@@ -64,6 +64,7 @@ namespace ORiN2.interop.CAO
                 { "CaoProv.OpenCV", ws => new OpenCvController() },
                 { "CaoProv.DENSO.RC8", ws => new Rc8Controller() },
                 { "CaoProv.Beckhoff.ADS", ws => new AdsController() },
+                { "CaoProv.Canon.VB", ws => new CanonController(ws) },
             };
 
         public CaoControllers Controllers { get; } = new CaoControllers();
