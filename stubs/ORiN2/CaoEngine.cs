@@ -65,6 +65,7 @@ namespace ORiN2.interop.CAO
                 { "CaoProv.DENSO.RC8", ws => new Rc8Controller() },
                 { "CaoProv.Beckhoff.ADS", ws => new AdsController() },
                 { "CaoProv.Canon.VB", ws => new CanonController(ws) },
+                { "CaoProv.DENSO.QRCode", ws => new QrController() },
             };
 
         public CaoControllers Controllers { get; } = new CaoControllers();
