@@ -9,13 +9,13 @@ namespace ORiN2.interop.CAO
 {
     internal class Rc8Controller : CaoController
     {
-        /// <summary>The controller's program folder: CAO_RC8_DIR, else the sample folder beside this assembly.</summary>
+        /// <summary>The controller's program folder: CAO_RC8_DIR, else the sample folder beside the program.</summary>
         private static string Folder
         {
             get
             {
                 string dir = Environment.GetEnvironmentVariable("CAO_RC8_DIR");
-                return string.IsNullOrEmpty(dir) ? Path.Combine(Path.GetDirectoryName(typeof(Rc8Controller).Assembly.Location), "RC8") : dir;
+                return string.IsNullOrEmpty(dir) ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RC8") : dir;
             }
         }
 
