@@ -564,6 +564,7 @@ namespace ORiN_TC3_Demo1
             this.txtPCSValue.BackColor = System.Drawing.SystemColors.Control;
             this.txtPCSValue.Location = new System.Drawing.Point(5, 81);
             this.txtPCSValue.Name = "txtPCSValue";
+            this.txtPCSValue.HideSelection = false;
             this.txtPCSValue.ReadOnly = true;
             this.txtPCSValue.Size = new System.Drawing.Size(350, 143);
             this.txtPCSValue.TabIndex = 20;
