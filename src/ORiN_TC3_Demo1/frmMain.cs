@@ -240,8 +240,11 @@ namespace ORiN_TC3_Demo1
                 //ByteArray型を、PictureBox型に格納する
                 MemoryStream ms = new MemoryStream(byt);
                 // Image.FromStream needs its stream to stay open for the image's lifetime, so the
-                // MemoryStream is not disposed here.
+                // MemoryStream is not disposed here; the image it replaces is disposed.
+                Image old = picIPCam.Image;
                 picIPCam.Image = Image.FromStream(ms);
+                if (old != null)
+                    old.Dispose();
             }
             catch (Exception ex)
             {
@@ -441,7 +444,10 @@ namespace ORiN_TC3_Demo1
 
                 //byteArray型を、PictureBox型に格納する
                 MemoryStream ms = new MemoryStream(byt);
+                Image old = picVis.Image;
                 picVis.Image = Image.FromStream(ms);
+                if (old != null)
+                    old.Dispose();
             }
             catch (Exception ex)
             {
