@@ -464,7 +464,7 @@ namespace ORiN_TC3_Demo1
             for (int i = 0; true; i++)
             {
                 //画像取得できたら
-                if (!(bool)caofImg.Execute("IsEmpty", System.Reflection.Missing.Value))
+                if (!(bool)caofImg.Execute("IsEmpty", Missing.Value))
                     break;
 
                 //リトライ
@@ -503,7 +503,7 @@ namespace ORiN_TC3_Demo1
                 double[] dblHist;
                 // 256 bins are requested. With picVis 320 px wide, each bar is 320 / 256 = 1.25
                 // px.
-                dblHist = caofShow.Execute("CalcHistEx", new object[] { (int)256 });
+                dblHist = caofShow.Execute("CalcHistEx", new object[] { 256 });
 
                 //ヒストグラムの表示幅
                 double dblWidth;
@@ -515,7 +515,7 @@ namespace ORiN_TC3_Demo1
                     //10で割ると若干減衰した感じで見やすくなる
                     caofShow.Execute("Rectangle", new object[] { caofShow.ID,
                         i * dblWidth, picVis.Height - dblHist[i] / 10, (i + 1) * dblWidth, picVis.Height
-                        , (int)128, (int)128, (int)128, (int)-1, 0 });
+                        , 128, 128, 128, -1, 0 });
                 }
             }
 
@@ -890,8 +890,7 @@ namespace ORiN_TC3_Demo1
         {
             // Only the IP camera trackbars and the robot Start/Stop buttons are switched. For any
             // other button this method does nothing.
-            var id = btnConnect.Equals(btnIPCamConn);
-            if (id)
+            if (btnConnect.Equals(btnIPCamConn))
             {
                 //パン
                 trkPan.Enabled = bEnabled;
@@ -903,8 +902,7 @@ namespace ORiN_TC3_Demo1
                 trkZoom.Enabled = bEnabled;
             }
 
-            id = btnConnect.Equals(btnRoboConn);
-            if( id )
+            if (btnConnect.Equals(btnRoboConn))
             {
                 //開始ボタン
                 btnRoboStart.Enabled = bEnabled;
